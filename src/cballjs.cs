@@ -1,5 +1,4 @@
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [System.Serializable]
 public class cballjs : MonoBehaviour
@@ -8,7 +7,7 @@ public class cballjs : MonoBehaviour
 	public float speed;
 
 	[System.NonSerialized]
-	public static object canMove;
+	public static bool canMove;
 
 	public cballjs() => speed = 35F;
 
@@ -24,9 +23,9 @@ public class cballjs : MonoBehaviour
 			Application.LoadLevel("loadmeny");
 		}
 
-		// canMove is a boxed object, so a runtime equality check is used; movement stays off until
+		// canMove keeps movement off until
 		// other code sets it true.
-		if (RuntimeServices.EqualityOperator(canMove, true))
+		if (canMove)
 		{
 			// Scaling by deltaTime keeps tilt speed independent of frame rate.
 			float newX = transform.position.x + Input.acceleration.x * speed * Time.deltaTime;
